@@ -23,10 +23,11 @@ namespace WindowsApplication1
                 if (_Ptpsub != null)
                 {
                     _Ptpsub.Exited -= Pnotepad_Exited;
+                    _Ptpsub.Close();
                 }
 
-                // Assigning moves the Exited handler to the new process, so only the most recently
-                // started one reports its exit.
+                // Assigning closes the old process and moves the Exited handler to the new one, so
+                // only the most recently started one reports its exit.
                 _Ptpsub = value;
                 if (_Ptpsub != null)
                 {
