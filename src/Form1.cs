@@ -22,7 +22,7 @@ namespace WindowsApplication1
             {
                 if (_Ptpsub != null)
                 {
-                    _Ptpsub.Exited -= Pnotepad_Exited;
+                    _Ptpsub.Exited -= Ptpsub_Exited;
                     _Ptpsub.Close();
                 }
 
@@ -31,7 +31,7 @@ namespace WindowsApplication1
                 _Ptpsub = value;
                 if (_Ptpsub != null)
                 {
-                    _Ptpsub.Exited += Pnotepad_Exited;
+                    _Ptpsub.Exited += Ptpsub_Exited;
                 }
             }
         }
@@ -118,7 +118,7 @@ namespace WindowsApplication1
         }
 
         // 外部プロセスが終了された時の処理
-        private void Pnotepad_Exited(object sender, EventArgs e)
+        private void Ptpsub_Exited(object sender, EventArgs e)
         {
             MessageBox.Show("処理が完了しました。");
             Ptpsub.Close();
